@@ -293,10 +293,12 @@ namespace caches
         /// </summary>
         void dobleflecha(Graphics g, int x, int y, int w)
         {
-            Pen graypen = new Pen(Color.Salmon, 4);
-            graypen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
-            g.DrawLine(graypen, x, y - 5, x + w, y - 5);
-            g.DrawLine(graypen, x + w, y + 5, x, y + 5);
+            using (Pen graypen = new Pen(Color.Salmon, 4))
+            {
+                graypen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
+                g.DrawLine(graypen, x, y - 5, x + w, y - 5);
+                g.DrawLine(graypen, x + w, y + 5, x, y + 5);
+            }
 
         }
 
