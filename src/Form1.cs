@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
 
 namespace caches
 {
@@ -433,7 +432,7 @@ namespace caches
                 if (L3) { numericPM.Value = 16; }
                 else { numericPM.Value = 20; }
                 // Turning L3 on forces L2 on, which re-enters this handler for checkBoxL2.
-                if (L3) { checkBoxL2.Checked = L2 = true; };
+                if (L3) { checkBoxL2.Checked = L2 = true; }
             }
 
             visibilidad();
