@@ -292,11 +292,11 @@ namespace caches
         /// </summary>
         void dobleflecha(Graphics g, int x, int y, int w)
         {
-            using (Pen graypen = new Pen(Color.Salmon, 4))
+            using (Pen salmonPen = new Pen(Color.Salmon, 4))
             {
-                graypen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
-                g.DrawLine(graypen, x, y - 5, x + w, y - 5);
-                g.DrawLine(graypen, x + w, y + 5, x, y + 5);
+                salmonPen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
+                g.DrawLine(salmonPen, x, y - 5, x + w, y - 5);
+                g.DrawLine(salmonPen, x + w, y + 5, x, y + 5);
             }
 
         }
