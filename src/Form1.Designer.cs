@@ -116,7 +116,7 @@ namespace caches
             this.checkBoxDividida.TabIndex = 73;
             this.checkBoxDividida.Text = "L1 Dividida";
             this.checkBoxDividida.UseVisualStyleBackColor = true;
-            this.checkBoxDividida.CheckedChanged += new System.EventHandler(this.checkBoxL3_CheckedChanged);
+            this.checkBoxDividida.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // checkBoxL2
             // 
@@ -129,7 +129,7 @@ namespace caches
             this.checkBoxL2.TabIndex = 73;
             this.checkBoxL2.Text = "Cache L2";
             this.checkBoxL2.UseVisualStyleBackColor = true;
-            this.checkBoxL2.CheckedChanged += new System.EventHandler(this.checkBoxL3_CheckedChanged);
+            this.checkBoxL2.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // checkBoxL3
             // 
@@ -142,7 +142,7 @@ namespace caches
             this.checkBoxL3.TabIndex = 73;
             this.checkBoxL3.Text = "Cache L3";
             this.checkBoxL3.UseVisualStyleBackColor = true;
-            this.checkBoxL3.CheckedChanged += new System.EventHandler(this.checkBoxL3_CheckedChanged);
+            this.checkBoxL3.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // numericL1IH
             // 

@@ -410,7 +410,7 @@ namespace caches
             labelLS3.Text = "De cada " + acc.ToString() + " accesos a memoria, " + pLS.ToString() + " son accesos a datos" + " (" + Math.Round(100 * rd, 2) + "% datos)";
         }
 
-        private void checkBoxL3_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_CheckedChanged(object sender, EventArgs e)
         {
             L1div = checkBoxDividida.Checked;
             L2 = checkBoxL2.Checked;
