@@ -116,17 +116,17 @@ namespace caches
 
         void calculo()
         {
-            double Tmem = (double)numericT3.Value;
+            double Tn3 = (double)numericT3.Value;
             double L3F = ((double)numericL3H.Value / 100);
             double Tn2 = (double)numericT2.Value; double L2F = ((double)numericL2H.Value / 100);
-            double Tn1i = (double)numericL1IH.Value / 100; double Tn1d = (double)numericL1DH.Value / 100;
+            double L1iF = (double)numericL1IH.Value / 100; double L1dF = (double)numericL1DH.Value / 100;
             double Li3 = 1 - L3F; double Li2 = 1 - L2F;
             double TTm;
 
             labFFL2.Text = Math.Round(Li2, 3).ToString();
             labFFL3.Text = Math.Round(Li3, 3).ToString();
 
-            double Li1i = 1 - Tn1i; double Li1d = 1 - Tn1d;
+            double Li1i = 1 - L1iF; double Li1d = 1 - L1dF;
 
             labFFL1I.Text = Math.Round(Li1i, 3).ToString();
             labFFL1D.Text = Math.Round(Li1d, 3).ToString();
@@ -134,50 +134,50 @@ namespace caches
             double pm = (double)numericPM.Value;
             // Average access time seen from L3: its hit time plus its miss rate times the memory
             // penalty. Defaults: 8 + 0.5*16 = 16 cycles.
-            double Tn3 = Tmem + Li3 * pm;
+            double Tn3s = Tn3 + Li3 * pm;
             // Without L3, L2 misses go straight to memory and pay only the penalty.
-            double Tn2r = L3 ? Tn3 : pm;
+            double Tn2r = L3 ? Tn3s : pm;
 
             // Defaults: 4 + 0.2*16 = 7.2 cycles.
             double Tn2s = Tn2 + Li2 * Tn2r;
 
             calculoLoadStore();
 
-            double tTm, e, e2;
+            double tTm, Tn1, L1F;
 
             if (L1div)
             {
                 // Split L1 is folded into one equivalent unified L1 by weighting each half by its
                 // share of accesses. Example: 98% instruction and 98% data hits give 0.98*0.8 +
                 // 0.98*0.2 = 0.98.
-                e2 = Math.Round((double)numericL1IH.Value / 100 * ri + (double)numericL1DH.Value / 100 * rd, 6);
+                L1F = Math.Round((double)numericL1IH.Value / 100 * ri + (double)numericL1DH.Value / 100 * rd, 6);
                 // The hit time is weighted the same way. Because both inputs lie in 1..2 and ri +
                 // rd = 1, the result stays inside numericT1U's 1..2 range, so the assignment below
                 // cannot go out of range.
-                e = Math.Round((double)numericT1I.Value * ri + (double)numericT1D.Value * rd, 6);
+                Tn1 = Math.Round((double)numericT1I.Value * ri + (double)numericT1D.Value * rd, 6);
                 // Setting Value can raise ValueChanged, which calls calculo again. The re-entered
                 // call computes the same numbers, so the values do not change again and the
                 // recursion ends.
-                numericL1H.Value = (decimal)(e2  * 100);  // propaga el valor unificado y actualiza etiquetas
-                numericT1U.Value = (decimal)e;
+                numericL1H.Value = (decimal)(L1F  * 100);  // propaga el valor unificado y actualiza etiquetas
+                numericT1U.Value = (decimal)Tn1;
             }
 
             // From here on both modes read the unified controls. In split mode these hold the
             // averages just written above.
-            e = Math.Round((double)numericT1U.Value, 6);
-            e2 = Math.Round((double)numericL1H.Value / 100, 6);
-            double Li1 = Math.Round(1 - e2, 6);
+            Tn1 = Math.Round((double)numericT1U.Value, 6);
+            L1F = Math.Round((double)numericL1H.Value / 100, 6);
+            double Li1 = Math.Round(1 - L1F, 6);
 
             labFFL1.Text = Math.Round(Li1, 6).ToString();
 
             // Global hit percentage up to L2: L1 hits plus L1 misses that hit in L2. Defaults:
             // 100*(0.98 + 0.02*0.8) = 99.6.
-            double A1 = 100 * (e2 + Li1 * L2F);
+            double A1 = 100 * (L1F + Li1 * L2F);
             // Hit percentage L3 would see if L1 were removed, seen from L2's side. Defaults:
             // 100*(0.8 + 0.2*0.5) = 90.
             double A2 = 100 * (L2F + Li2 * L3F);
             // Global hit percentage through L3. Defaults: 99.6 + 100*0.02*0.2*0.5 = 99.8.
-            double A3 = 100 * (e2 + Li1 * L2F + Li1 * Li2 * L3F);
+            double A3 = 100 * (L1F + Li1 * L2F + Li1 * Li2 * L3F);
 
             string txtA1 = "Si se eliminase la cache L1, esta cache tendría un " + A1.ToString() + "% de éxitos";
             string txtA2 = "Si se eliminase la cache L2, esta cache tendría un " + A2.ToString() + "% de éxitos" + "\n" + 
@@ -187,8 +187,8 @@ namespace caches
 
             labelL3Mem.Text = "Tma L3 + Mem:";
             richTextBox2.ForeColor = Color.DarkRed;
-            richTextBox2.Text = "(Tma = " + Tmem.ToString() + " + " + Li3.ToString() + " * " + pm.ToString() + ")";
-            richTextBox2b.Text = Tn3.ToString() + " ciclos";
+            richTextBox2.Text = "(Tma = " + Tn3.ToString() + " + " + Li3.ToString() + " * " + pm.ToString() + ")";
+            richTextBox2b.Text = Tn3s.ToString() + " ciclos";
 
             labelL2L3Mem.Text = "Tma L2 + L3 + Mem:";
             richTextBox1.Text = "";
@@ -205,11 +205,11 @@ namespace caches
             TTm = L2 ? Tn2s : pm;
 
             // Defaults: 1 + 0.02*7.2 = 1.144 cycles.
-            tTm = Math.Round(e + (1 - e2) * TTm, 3); // muestra 3 dígitos
+            tTm = Math.Round(Tn1 + (1 - L1F) * TTm, 3); // muestra 3 dígitos
 
             richTextBox0.Text = "";
             richTextBox0.SelectionColor = Color.Blue;
-            richTextBox0.AppendText("Tma = " + Math.Round(e,3) + " + " + Math.Round(Li1,4) + " * ");
+            richTextBox0.AppendText("Tma = " + Math.Round(Tn1,3) + " + " + Math.Round(Li1,4) + " * ");
             richTextBox0.SelectionColor = Color.DarkGreen;
             richTextBox0.AppendText(TTm.ToString());
             richTextBox0.SelectionColor = Color.Blue;
