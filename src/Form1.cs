@@ -219,35 +219,27 @@ namespace caches
             richTextBoxGlobal.SelectionColor = Color.BlueViolet;
             richTextBoxGlobal.AppendText("Porcentaje global de aciertos:\n");
 
-            string misterioso;
-
             // The breakdown shown depends on the deepest level present. L3 implies L2, so this
             // test must come before the L2 one.
             if (L3)
             {
-                misterioso = A3.ToString() + "% = ";
                 richTextBoxGlobal.SelectionColor = Color.BlueViolet;
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(A3.ToString() + "% = ");
 
                 richTextBoxGlobal.SelectionColor = Color.Blue;
-                misterioso = numericL1H.Value.ToString() + "% + " + Li1.ToString() + " · ";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(numericL1H.Value.ToString() + "% + " + Li1.ToString() + " · ");
 
                 richTextBoxGlobal.SelectionColor = Color.DarkGreen;
-                misterioso = numericL2H.Value.ToString() + "%";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(numericL2H.Value.ToString() + "%");
 
                 richTextBoxGlobal.SelectionColor = Color.Blue;
-                misterioso = "\n              + " + Li1.ToString();
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText("\n              + " + Li1.ToString());
 
                 richTextBoxGlobal.SelectionColor = Color.DarkGreen;
-                misterioso = " · " + Li2.ToString() + " · ";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(" · " + Li2.ToString() + " · ");
 
                 richTextBoxGlobal.SelectionColor = Color.DarkRed;
-                misterioso = numericL3H.Value.ToString() + "%";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(numericL3H.Value.ToString() + "%");
 
                 toolTip1.SetToolTip(this.richTextBoxGlobal,
                     "% de aciertos en L1 (" + numericL1H.Value.ToString() + "), " + 
@@ -257,16 +249,13 @@ namespace caches
             }
             else if (L2)
             {
-                misterioso = A1.ToString() + "% = ";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(A1.ToString() + "% = ");
 
                 richTextBoxGlobal.SelectionColor = Color.Blue;
-                misterioso = numericL1H.Value.ToString() + "% + " + Li1.ToString() + " · ";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(numericL1H.Value.ToString() + "% + " + Li1.ToString() + " · ");
 
                 richTextBoxGlobal.SelectionColor = Color.DarkGreen;
-                misterioso = numericL2H.Value.ToString() + "%";
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(numericL2H.Value.ToString() + "%");
 
                 toolTip1.SetToolTip(this.richTextBoxGlobal,
                     "% de aciertos en L1 (" + numericL1H.Value.ToString() + "), " +
@@ -274,9 +263,8 @@ namespace caches
             } else
             {
                 // With only L1, the global hit rate is just the L1 rate.
-                misterioso = numericL1H.Value.ToString() + "%";
                 richTextBoxGlobal.SelectionColor = Color.Blue;
-                richTextBoxGlobal.AppendText(misterioso);
+                richTextBoxGlobal.AppendText(numericL1H.Value.ToString() + "%");
                 toolTip1.SetToolTip(this.richTextBoxGlobal, "Aciertos global = Aciertos L1");
             }
 
