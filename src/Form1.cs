@@ -26,7 +26,7 @@ namespace caches
 
         void visibilidad()
         {
-            int off_xnc = 16, off_x_nc = 65, off_xLS1 = 13, off_x_LS1 = 22, off_xLS1LS2 = 20, off_x_LS1LS2 = 44;
+            int off_yT = 16, off_xAc = 65, off_xT = 13, off_yAc = 22, off_xF = 20, off_yF = 44;
 
             numericL1DH.Visible = L1div;
             numericL1IH.Visible = L1div;
@@ -55,63 +55,63 @@ namespace caches
 
             // All input controls are placed relative to their box coordinates, so moving L1x, L2x,
             // L3x, mid_y or sl1 moves the controls with the boxes.
-            int off_yyn1 = mid_y - sl1 + off_xnc, off_xx_nc = L1x + off_x_nc;
+            int rowTop = mid_y - sl1 + off_yT, colLeft = L1x + off_xAc;
 
             // Datos
-            numericL1IH.Top = off_yyn1 + off_x_LS1;
-            numericL1IH.Left = off_xx_nc;
+            numericL1IH.Top = rowTop + off_yAc;
+            numericL1IH.Left = colLeft;
 
-            numericT1I.Top = off_yyn1;
-            numericT1I.Left = off_xx_nc + off_xLS1;
+            numericT1I.Top = rowTop;
+            numericT1I.Left = colLeft + off_xT;
 
-            labFFL1I.Top = off_yyn1 + off_x_LS1LS2;
-            labFFL1I.Left = off_xx_nc + off_xLS1LS2;
+            labFFL1I.Top = rowTop + off_yF;
+            labFFL1I.Left = colLeft + off_xF;
 
             // The unified L1 row sits at mid_y, between the instruction row (mid_y - sl1) and the
             // data row (mid_y + sl1).
-            off_yyn1 = mid_y + off_xnc;
-            numericL1H.Top = off_yyn1 + off_x_LS1;
-            numericL1H.Left = off_xx_nc;
+            rowTop = mid_y + off_yT;
+            numericL1H.Top = rowTop + off_yAc;
+            numericL1H.Left = colLeft;
 
-            numericT1U.Top = off_yyn1;
-            numericT1U.Left = off_xx_nc + off_xLS1 - 10;
+            numericT1U.Top = rowTop;
+            numericT1U.Left = colLeft + off_xT - 10;
 
-            labFFL1.Top = off_yyn1 + off_x_LS1LS2;
-            labFFL1.Left = off_xx_nc + off_xLS1LS2;
+            labFFL1.Top = rowTop + off_yF;
+            labFFL1.Left = colLeft + off_xF;
 
-            off_yyn1 = mid_y + sl1 + off_xnc;
-            numericL1DH.Top = off_yyn1 + off_x_LS1;
-            numericL1DH.Left = off_xx_nc;
+            rowTop = mid_y + sl1 + off_yT;
+            numericL1DH.Top = rowTop + off_yAc;
+            numericL1DH.Left = colLeft;
 
-            numericT1D.Top = off_yyn1;
-            numericT1D.Left = off_xx_nc + off_xLS1;
+            numericT1D.Top = rowTop;
+            numericT1D.Left = colLeft + off_xT;
 
-            labFFL1D.Top = off_yyn1 + off_x_LS1LS2;
-            labFFL1D.Left = off_xx_nc + off_xLS1LS2;
+            labFFL1D.Top = rowTop + off_yF;
+            labFFL1D.Left = colLeft + off_xF;
 
             // L2 and L3 share the same vertical row as the unified L1.
-            off_yyn1 = mid_y + off_xnc;
-            off_xx_nc = L2x + off_x_nc;
+            rowTop = mid_y + off_yT;
+            colLeft = L2x + off_xAc;
 
-            numericL2H.Top = off_yyn1 + off_x_LS1;
-            numericL2H.Left = off_xx_nc;
+            numericL2H.Top = rowTop + off_yAc;
+            numericL2H.Left = colLeft;
 
-            numericT2.Top = off_yyn1;
-            numericT2.Left = off_xx_nc + off_xLS1;
+            numericT2.Top = rowTop;
+            numericT2.Left = colLeft + off_xT;
 
-            labFFL2.Top = off_yyn1 + off_x_LS1LS2;
-            labFFL2.Left = off_xx_nc + off_xLS1LS2;
+            labFFL2.Top = rowTop + off_yF;
+            labFFL2.Left = colLeft + off_xF;
 
-            off_xx_nc = L3x + off_x_nc;
+            colLeft = L3x + off_xAc;
 
-            numericL3H.Top = off_yyn1 + off_x_LS1;
-            numericL3H.Left = off_xx_nc;
+            numericL3H.Top = rowTop + off_yAc;
+            numericL3H.Left = colLeft;
 
-            numericT3.Top = off_yyn1;
-            numericT3.Left = off_xx_nc + off_xLS1;
+            numericT3.Top = rowTop;
+            numericT3.Left = colLeft + off_xT;
 
-            labFFL3.Top = off_yyn1 + off_x_LS1LS2;
-            labFFL3.Left = off_xx_nc + off_xLS1LS2;
+            labFFL3.Top = rowTop + off_yF;
+            labFFL3.Left = colLeft + off_xF;
         }
 
         void calculo()
